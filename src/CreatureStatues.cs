@@ -80,6 +80,9 @@ namespace CreatureStatues
         /// </summary>
         public void Awake()
         {
+            serverConfigLocked = config("General", "Lock Configuration", Toggle.On, "If on, the configuration is locked and can be changed by server admins only.");
+            configSync.AddLockingConfigEntry(serverConfigLocked);
+
             // ITEMS START
 
             var CreatureStatues_item_1 = new Item("creaturestatues", "valbenexs_creature_statues_wood_chisel", "assets");

@@ -1,6 +1,7 @@
 using System.Linq;
 using ItemManager;
 using PieceManager;
+using ServerSync;
 using Xunit;
 
 namespace CreatureStatues.Tests
@@ -55,6 +56,20 @@ namespace CreatureStatues.Tests
             Assert.All(pieces, piece => Assert.All(piece.RequiredItems.Requirements, requirement => Assert.True(requirement.Recover)));
             var fenring = pieces.Single(piece => piece.Name.EnglishText == "Taxidermy Fenring");
             Assert.Equal(new[] { ("TrophyFenring", 2, true) }, fenring.RequiredItems.Requirements);
+        }
+
+        [Fact]
+        public void ServerSyncLocksTheSyncedConfig()
+        {
+            var lockEntry = Assert.Single(fixture.Plugin.Config.Entries, entry => entry.Section == "General" && entry.Key == "Lock Configuration");
+            Assert.Equal("On", lockEntry.BoxedValue?.ToString());
+            var sync = Assert.Single(ConfigSync.ConfigSyncs, s => s.Name == "CreatureStatues");
+            var synced = Assert.Single(sync.SyncedEntries, s => s.BaseConfig == lockEntry);
+            Assert.True(synced.SynchronizedConfig);
+            Assert.Same(synced, sync.LockingConfigEntry);
+            Assert.True(sync.IsLocked);
+            Assert.Equal("0.7.329", sync.CurrentVersion);
+            Assert.Equal("0.7.329", sync.MinimumRequiredVersion);
         }
     }
 }
