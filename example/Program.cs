@@ -31,10 +31,9 @@ foreach (var piece in BuildPiece.RegisteredPieces)
 Console.WriteLine("\nConfig:");
 foreach (var entry in plugin.Config.Entries)
 {
-    var sync = ConfigSync.ConfigSyncs.FirstOrDefault(s => s.SyncedEntries.Any(synced => synced.BaseConfig == entry));
-    var synced = sync?.SyncedEntries.First(s => s.BaseConfig == entry);
+    var (sync, synced) = ConfigSync.ConfigSyncs.SelectMany(s => s.SyncedEntries, (s, e) => (s, e)).FirstOrDefault(pair => pair.e.BaseConfig == entry);
     Console.WriteLine($"  [{entry.Section}] {entry.Key} = {entry.BoxedValue} ({entry.Description?.Description})");
-    Console.WriteLine($"    synchronized: {synced?.SynchronizedConfig ?? false}, locks the config: {synced != null && sync!.LockingConfigEntry == synced}");
+    Console.WriteLine($"    synchronized: {synced?.SynchronizedConfig ?? false}, locks the config: {synced != null && sync.LockingConfigEntry == synced}");
 }
 
 Console.WriteLine("\nServerSync:");

@@ -46,7 +46,7 @@ namespace BepInEx.Configuration
         /// A new entry starts at its default value. Binding the same section and key again gives
         /// back the entry that is already there.
         /// </summary>
-        public ConfigEntry<T> Bind<T>(string section, string key, T defaultValue, ConfigDescription? configDescription = null)
+        public ConfigEntry<T> Bind<T>(string section, string key, T defaultValue, ConfigDescription? configDescription)
         {
             var existing = entries.Find(entry => entry.Section == section && entry.Key == key);
             if (existing != null)
