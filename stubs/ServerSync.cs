@@ -12,7 +12,6 @@ namespace ServerSync
     {
         private static readonly List<ConfigSync> configSyncs = new();
         private readonly List<SyncedConfigEntryBase> syncedEntries = new();
-        private Func<bool>? isLocked;
 
         public ConfigSync(string name)
         {
@@ -36,7 +35,7 @@ namespace ServerSync
         /// Locked while the locking entry's value, as an integer, is not zero; without a locking
         /// entry the config is never locked.
         /// </summary>
-        public bool IsLocked => isLocked?.Invoke() ?? false;
+        public bool IsLocked => LockingConfigEntry != null && Convert.ToInt32(LockingConfigEntry.BaseConfig.BoxedValue, CultureInfo.InvariantCulture) != 0;
 
         /// <summary>
         /// Adding an entry that is already kept gives back the synced entry made for it the first
@@ -58,7 +57,6 @@ namespace ServerSync
         {
             var syncedEntry = AddConfigEntry(lockingConfig);
             LockingConfigEntry = syncedEntry;
-            isLocked = () => lockingConfig.Value.ToInt32(CultureInfo.InvariantCulture) != 0;
             return syncedEntry;
         }
     }
