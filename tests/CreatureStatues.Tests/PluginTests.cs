@@ -56,6 +56,8 @@ namespace CreatureStatues.Tests
             Assert.All(pieces, piece => Assert.All(piece.RequiredItems.Requirements, requirement => Assert.True(requirement.Recover)));
             var fenring = pieces.Single(piece => piece.Name.EnglishText == "Taxidermy Fenring");
             Assert.Equal(new[] { ("TrophyFenring", 2, true) }, fenring.RequiredItems.Requirements);
+            Assert.Equal("Taxidermy", fenring.Category.Custom);
+            Assert.Equal("valbenexs_creature_statues_iron_chisel", Assert.Single(fenring.Tool.Tools));
         }
 
         [Fact]
