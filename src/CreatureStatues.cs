@@ -57,7 +57,7 @@ namespace CreatureStatues
         /// entry with ServerSync. The caller gets back the local entry, and sync updates show up in
         /// its value.
         /// </summary>
-        private BepInEx.Configuration.ConfigEntry<T> config<T>(string group, string name, T value, BepInEx.Configuration.ConfigDescription description, bool synchronizedSetting = true)
+        private ConfigEntry<T> config<T>(string group, string name, T value, ConfigDescription description, bool synchronizedSetting = true)
         {
             var configEntry = Config.Bind(group, name, value, description);
             var syncedConfigEntry = configSync.AddConfigEntry(configEntry);
